@@ -1,0 +1,14 @@
+using System;
+
+namespace Exo8
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+            string people = "Bonjour comment allez-vous ?";
+            // Composite format "{0}" prints the text as is, braces included.
+            Console.WriteLine("{0}", people);
+        }
+    }
+}
