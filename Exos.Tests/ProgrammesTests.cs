@@ -44,15 +44,6 @@ namespace Exos.Tests
             Assert.Equal("Veuillez entrer un caractère : Vous avez entré une voyelle.\n", Programme.Lancer("Exo16", "a\n"));
         }
 
-        [Theory]
-        [InlineData("Y", "Vous avez entré une voyelle.")]
-        [InlineData("b", "Vous n'avez pas entré une voyelle.")]
-        [InlineData("ai", "Vous n'avez pas rentré un caractère")]
-        public void Exo16_MajusculeConsonneEtPlusieursCaracteres(string saisie, string reponse)
-        {
-            Assert.Equal("Veuillez entrer un caractère : " + reponse + "\n", Programme.Lancer("Exo16", saisie + "\n"));
-        }
-
         [Fact]
         public void Exo1_AfficheCoucou()
         {
@@ -118,12 +109,15 @@ namespace Exos.Tests
         }
 
         [Theory]
-        [InlineData("Y", "Vous avez entré une voyelle")]
-        [InlineData("b", "Vous n'avez pas entré une voyelle")]
-        [InlineData("ai", "Vous n'avez pas rentré un caractère")]
-        public void Exo17_MajusculeConsonneEtPlusieursCaracteres(string saisie, string reponse)
+        [InlineData("Exo16", "Y", "Vous avez entré une voyelle.")]
+        [InlineData("Exo16", "b", "Vous n'avez pas entré une voyelle.")]
+        [InlineData("Exo16", "ai", "Vous n'avez pas rentré un caractère")]
+        [InlineData("Exo17", "Y", "Vous avez entré une voyelle")]
+        [InlineData("Exo17", "b", "Vous n'avez pas entré une voyelle")]
+        [InlineData("Exo17", "ai", "Vous n'avez pas rentré un caractère")]
+        public void Exo16Et17_MajusculeConsonneEtPlusieursCaracteres(string exo, string saisie, string reponse)
         {
-            Assert.Equal("Veuillez entrer un caractère : " + reponse + "\n", Programme.Lancer("Exo17", saisie + "\n"));
+            Assert.Equal("Veuillez entrer un caractère : " + reponse + "\n", Programme.Lancer(exo, saisie + "\n"));
         }
 
         [Fact]
