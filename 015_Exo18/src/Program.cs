@@ -8,9 +8,9 @@ namespace Exo18
         {
             // Loop exit flag; only choice 4 sets it, so every other input, valid or not, shows the
             // menu again.
-            bool estMaxi = false;
+            bool stop = false;
 
-            while (!estMaxi)
+            while (!stop)
             {
                 Console.WriteLine("Menu principal");
                 Console.WriteLine("1 - 1er Choix");
@@ -43,7 +43,7 @@ namespace Exo18
 
                         case 4:
                             Console.WriteLine("Le programme va se fermer.");
-                            estMaxi = true;
+                            stop = true;
                             break;
 
                         // Numbers that parse but lie outside 1 to 4, such as 0 or -3, land here.
