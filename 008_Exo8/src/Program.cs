@@ -6,9 +6,9 @@ namespace Exo8
     {
         static void Main(string[] args)
         {
-            string people = "Bonjour comment allez-vous ?";
+            string message = "Bonjour comment allez-vous ?";
             // Composite format "{0}" prints the text as is, braces included.
-            Console.WriteLine("{0}", people);
+            Console.WriteLine("{0}", message);
         }
     }
 }
