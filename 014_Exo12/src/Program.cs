@@ -42,12 +42,11 @@ namespace Exo12
             else
             {
                 int div_v = a / b;
-                int sts_int = a / b;
                 // Division truncates toward zero and the remainder takes the sign of a, so -7 and
                 // 2 give -3 and -1, and -3 * 2 + -1 is -7.
                 int mod_v = a % b;
                 Console.WriteLine("{0} / {1} = {2}", a, b, div_v);
-                Console.WriteLine("{0} = {1} * {2} + {3}", a, sts_int, b, mod_v);
+                Console.WriteLine("{0} = {1} * {2} + {3}", a, div_v, b, mod_v);
             }
 
             Console.WriteLine("Appuyez sur une touche pour quitter");
